@@ -26,5 +26,6 @@ namespace GameZone.Models
         public string avrate { get; set; }
         public string ownrate { get; set; }
         public string type { get; set; }
+        public override string ToString() => Title;
     }
 }
