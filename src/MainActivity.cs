@@ -9,7 +9,10 @@ namespace GameZone
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
-            FragmentManager.BeginTransaction().Add(Android.Resource.Id.Content, new SportFragment()).Commit();
+            if (savedInstanceState == null)
+            {
+                FragmentManager.BeginTransaction().Add(Android.Resource.Id.Content, new SportFragment()).Commit();
+            }
         }
     }
 }
