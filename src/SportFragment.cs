@@ -15,7 +15,7 @@ namespace GameZone
         GridView gv;
         GZAdapter imgadp;
         private Android.Runtime.JavaList<GameDetails> Data;
-        GameZoneModel imageList;
+        GameZoneModel gameZone;
         private Activity activity;
 
         public override void OnCreate(Bundle savedInstanceState)
@@ -49,7 +49,7 @@ namespace GameZone
             {
                 var streamReader = new StreamReader(activity.Assets.Open("GemeZone.json"));
                 var jsonString = streamReader.ReadToEnd();
-                imageList = JsonConvert.DeserializeObject<GameZoneModel>(jsonString);
+                gameZone = JsonConvert.DeserializeObject<GameZoneModel>(jsonString);
                 Data = AddData();
             }
 
@@ -61,7 +61,7 @@ namespace GameZone
         private Android.Runtime.JavaList<GameDetails> AddData()
         {
             Android.Runtime.JavaList<GameDetails> data = new Android.Runtime.JavaList<GameDetails>();
-            foreach (var item in imageList.Sports)
+            foreach (var item in gameZone.Sports)
             {
                 GameDetails vod = new GameDetails();
                 vod.ID = item.ID;
